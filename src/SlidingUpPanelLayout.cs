@@ -791,8 +791,14 @@ namespace Com.Sothree.Slidinguppanel {
 			}
 			 
 			Android.Views.View p0;
+			public Android.Views.View P0 {
+				get { return p0; }
+			}
 
 			float p1;
+			public float P1 {
+				get { return p1; }
+			}
 		}
 
 		/// <summary>
@@ -809,10 +815,19 @@ namespace Com.Sothree.Slidinguppanel {
 			}
 			 
 			Android.Views.View p0;
+			public Android.Views.View P0 {
+				get { return p0; }
+			}
 
 			global::Com.Sothree.Slidinguppanel.SlidingUpPanelLayout.PanelState p1;
+			public global::Com.Sothree.Slidinguppanel.SlidingUpPanelLayout.PanelState P1 {
+				get { return p1; }
+			}
 
 			global::Com.Sothree.Slidinguppanel.SlidingUpPanelLayout.PanelState p2;
+			public global::Com.Sothree.Slidinguppanel.SlidingUpPanelLayout.PanelState P2 {
+				get { return p2; }
+			}
 		}
 
 		/// <summary>
