@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Android.App;
 using Android.OS;
+using Android.Runtime;
 using Android.Views;
 using Com.Sothree.Slidinguppanel;
 using Xunit;
@@ -106,6 +107,7 @@ namespace SlidingUpPanel.Tests {
 			layout.RemovePanelSlideListener (listener);
 			layout.SetPanelState (PanelState.Collapsed);
 			Assert.Equal (new [] { "slide 1", "COLLAPSED -> EXPANDED" }, listener.Heard);
+			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<SlidingUpPanelLayout.IPanelSlideListener> (layout.Handle, JniHandleOwnership.DoNotTransfer));
 		}
 
 		[Fact]
