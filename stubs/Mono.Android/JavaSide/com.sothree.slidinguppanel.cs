@@ -16,7 +16,7 @@ namespace com.sothree.slidinguppanel {
 		// How far the scrollable view's content is scrolled from its top.
 		public virtual int getScrollableViewScrollPosition (View scrollableView, bool isSlidingUp)
 		{
-			return scrollableView == null ? 0 : scrollableView.getScrollY ();
+			return scrollableView.getScrollY ();
 		}
 	}
 
