@@ -70,11 +70,6 @@ namespace Android.Views {
 
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		internal IntPtr Method (string name, string signature)
-		{
-			return JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), name, signature);
-		}
-
 		internal int GetInt (string getter)
 		{
 			return JNIEnv.CallIntMethod (Handle, Method (getter, "()I"));
@@ -164,7 +159,7 @@ namespace Android.Views {
 			public unsafe void OnClick (View v)
 			{
 				var arg = new JValue (v);
-				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "onClick", "(Landroid/view/View;)V"), &arg);
+				JNIEnv.CallVoidMethod (Handle, Method ("onClick", "(Landroid/view/View;)V"), &arg);
 			}
 		}
 	}

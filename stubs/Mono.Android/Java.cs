@@ -51,6 +51,12 @@ namespace Java.Lang {
 			return GetObject<T> (handle, transfer);
 		}
 
+		// The method of this object's own Java class.
+		internal IntPtr Method (string name, string signature)
+		{
+			return JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), name, signature);
+		}
+
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -64,7 +70,7 @@ namespace Java.Lang {
 
 		public override string ToString ()
 		{
-			return (string) JavaVM.ObjectOf (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "toString", "()Ljava/lang/String;")));
+			return (string) JavaVM.ObjectOf (JNIEnv.CallObjectMethod (Handle, Method ("toString", "()Ljava/lang/String;")));
 		}
 	}
 

@@ -138,8 +138,9 @@ namespace Android.Runtime {
 				return null;
 			if (peers.TryGetValue (handle, out Java.Lang.Object peer))
 				return peer;
+			Type[] bindings = RegisteredTypes ().Where (IsBound).ToArray ();
 			Type wrapper = ClassOf (ObjectOf (handle)).Lineage ()
-				.SelectMany (c => RegisteredTypes ().Where (t => IsBound (t) && Register (t).Name == c.name))
+				.SelectMany (c => bindings.Where (t => Register (t).Name == c.name))
 				.FirstOrDefault (t => !t.IsAbstract && type.IsAssignableFrom (t));
 			if (wrapper == null && type.IsInterface)
 				wrapper = type.Assembly.GetType (Register (type).Connector.Replace ('/', '+'));
