@@ -284,7 +284,7 @@ namespace com.sothree.slidinguppanel {
 		void relayout ()
 		{
 			if (getHeight () > 0)
-				JavaVM.Call (this, "onLayout", "(ZIIII)V", false, getLeft (), getTop (), getRight (), getBottom ());
+				layout (getLeft (), getTop (), getRight (), getBottom ());
 		}
 
 		void announceSlide ()
